@@ -10,7 +10,7 @@ var drop = new Drop();
 var body = new Rigidbody2D();
 drop.gameObject.components.Add(body);
 drop.SendMessage("Start");
-drop.SendMessage("OnCollisionEnter2D", new Collision2D { otherRigidbody = new Rigidbody2D { tag = "Ground" } });
+drop.SendMessage("OnCollisionEnter2D", new Collision2D { collider = new Collider2D { tag = "Ground" } });
 drop.SendMessage("FixedUpdate");
 
 var shader = new DestroyShader();

@@ -11,6 +11,11 @@ public class AdManager : MonoBehaviour
 
     void Awake ()
     {
+        if (Instance != null)
+        {
+            Destroy(gameObject);
+            return;
+        }
         PlayerPrefs.SetInt("bannerAdLoad", 0);
 
         if (PlayerPrefs.GetInt ("removeAds", 0) == 0)

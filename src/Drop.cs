@@ -26,7 +26,7 @@ private Rigidbody2D rb2d;
 
     void OnCollisionEnter2D(Collision2D col)
     {
-        if (col.otherRigidbody.tag == "Ground" || col.otherRigidbody.tag == "Blocks")
+        if (col.collider.tag == "Ground" || col.collider.tag == "Blocks")
         {
             stop = true;
         }

@@ -33,7 +33,7 @@ public class Rigidbody2D : Component
     public RigidbodyConstraints2D constraints;
 }
 
-public class Collision2D { public Rigidbody2D otherRigidbody; }
+public class Collision2D { public Collider2D collider; }
 
 public class Transform { public Vector2 position; }
 

@@ -28,7 +28,7 @@ public class Tests
         var body = new Rigidbody2D();
         drop.gameObject.components.Add(body);
         drop.SendMessage("Start");
-        drop.SendMessage("OnCollisionEnter2D", new Collision2D { otherRigidbody = new Rigidbody2D { tag = tag } });
+        drop.SendMessage("OnCollisionEnter2D", new Collision2D { collider = new Collider2D { tag = tag } });
         body.velocity.y = velocityY;
         drop.SendMessage("FixedUpdate");
         Assert.AreEqual(frozen, body.constraints != RigidbodyConstraints2D.None);
